@@ -124,6 +124,7 @@ namespace LPM
             // 
             // tbRingingVol
             // 
+            this.tbRingingVol.AutoSize = false;
             this.tbRingingVol.LargeChange = 10;
             this.tbRingingVol.Location = new System.Drawing.Point(115, 32);
             this.tbRingingVol.Name = "tbRingingVol";

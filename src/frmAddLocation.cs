@@ -119,6 +119,8 @@ namespace LPM
             cbBluetooth.Checked = _Location.ControlBluetooth;
             cbWirelessLAN.Checked = _Location.ControlWireless;
             cbRingingVol.Checked = _Location.ControlVol;
+            // The inverse of miSave_Click's scaling.
+            tbRingingVol.Value = _Location.VolumePercentage / 10;
             rbBTON.Checked = _Location.BluetoothStatus;
             rbWifiON.Checked = _Location.WirelessStatus;
             foreach(string acell in _Location.MobileCells)

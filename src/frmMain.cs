@@ -98,6 +98,8 @@ namespace LPM
             frmAddLocation frmLocation = new frmAddLocation(null);
             frmLocation.ShowDialog();
             Location tmpLoc = frmLocation._Location;
+            // Cancel leaves no location to add.
+            if (tmpLoc == null) return;
             tmpLoc.CellMatched += new Location.dgCellMatched(aLocation_CellMatched);
             listBox1.Items.Add(tmpLoc.Name);
             MyLocations.Add(tmpLoc);
