@@ -26,9 +26,10 @@ int ShowWindow(Window hWnd, int nCmdShow)
     {
         if (children != NULL)
             XFree(children);
-        XGetWindowProperty(display, hWnd, wmState, 0, 0, False, AnyPropertyType, &type, &format,
-                           &items, &after, &data);
-        if (data != NULL)
+        if (XGetWindowProperty(display, hWnd, wmState, 0, 0, False, AnyPropertyType, &type, &format,
+                               &items, &after, &data) != Success)
+            type = None;
+        else if (data != NULL)
             XFree(data);
         if (type != None || parent == root)
         {
