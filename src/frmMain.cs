@@ -98,6 +98,7 @@ namespace LPM
             frmAddLocation frmLocation = new frmAddLocation(null);
             frmLocation.ShowDialog();
             Location tmpLoc = frmLocation._Location;
+            frmLocation.Dispose();
             // Cancel leaves no location to add.
             if (tmpLoc == null) return;
             tmpLoc.CellMatched += new Location.dgCellMatched(aLocation_CellMatched);
@@ -147,6 +148,7 @@ namespace LPM
             frmAddLocation frmLocation = new frmAddLocation(tmpLocation);
             frmLocation.ShowDialog();
             Location tmpLoc = frmLocation._Location;
+            frmLocation.Dispose();
             tmpLoc.CellMatched += new Location.dgCellMatched(aLocation_CellMatched);
             listBox1.Items.Add(tmpLoc.Name);
             MyLocations.Add(tmpLoc);
