@@ -101,9 +101,9 @@ namespace LPM
             // The trackbar value is scaled by ten, so a value of 5 gives 50 percent.
             aLocation.VolumePercentage = tbRingingVol.Value * 10;
             aLocation.Name = txtLocationName.Text;
-            foreach (string aBoo in listBox1.Items)
+            foreach (string aCell in listBox1.Items)
             {
-                aLocation.MobileCells.Add (aBoo);
+                aLocation.MobileCells.Add (aCell);
             }
             _Location = aLocation;
 
