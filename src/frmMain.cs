@@ -13,7 +13,7 @@ namespace LPM
     {
         [DllImport("coredll.dll")]
         private static extern int ShowWindow(IntPtr hWnd, int nCmdShow);
-        private const int SW_MINIMIZED = 6;
+        private const int SW_MINIMIZE = 6;
 
         /// <summary>
         /// Last tower reading acted on; a tick that reads the same value returns at once.
@@ -208,7 +208,7 @@ namespace LPM
             ControlBox = true;
             MinimizeBox = true;
             MaximizeBox = true;
-            ShowWindow(Handle, SW_MINIMIZED);
+            ShowWindow(Handle, SW_MINIMIZE);
         }
 
         private void menuItem1_Click(object sender, EventArgs e)
