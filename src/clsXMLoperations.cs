@@ -16,19 +16,17 @@ namespace LPM
             DataSet dsData = new DataSet();
             DataTable dtData = new DataTable("Locations");
             dtData.Columns.Add(new DataColumn("aLocation", typeof(Location)));
+            foreach (Location aLocation in Locations)
             {
-                foreach (Location aLocation in Locations)
-                {
-                    dtData.Rows.Add(new object[] { aLocation });
-                }
-                // Both methods must build this same path, or saved profiles are not found when
-                // reading.
-                string currentDir = Assembly.GetExecutingAssembly().GetModules()[0].FullyQualifiedName;
-                currentDir += "Locations.xml";
-                dsData.Tables.Add(dtData);
-                dsData.WriteXml(currentDir);
-
+                dtData.Rows.Add(new object[] { aLocation });
             }
+            // Both methods must build this same path, or saved profiles are not found when
+            // reading.
+            string currentDir = Assembly.GetExecutingAssembly().GetModules()[0].FullyQualifiedName;
+            currentDir += "Locations.xml";
+            dsData.Tables.Add(dtData);
+            dsData.WriteXml(currentDir);
+
         }
         public static Collection<Location> ReadLocations()
         {
